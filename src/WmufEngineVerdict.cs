@@ -1,0 +1,12 @@
+namespace Enterprise.Antiphishing.Interfaces
+{
+    /// <summary>
+    /// Has no heuristic verdict, unlike the anti-phishing verdict.
+    /// </summary>
+    public enum WmufEngineVerdict
+    {
+        Clean,
+        DatabaseDetectedThreat,
+        CloudDetectedThreat
+    }
+}
